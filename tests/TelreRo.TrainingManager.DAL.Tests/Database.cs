@@ -1,0 +1,41 @@
+using System;
+using System.IO;
+using FirebirdSql.Data.FirebirdClient;
+using FirebirdSql.Data.Isql;
+using MyGeneration.dOOdads;
+
+namespace TelreRo.TrainingManager.DAL.Tests
+{
+	/// <summary>A fresh embedded database made from the schema script, shared by the tests of a class.</summary>
+	public sealed class Database : IDisposable
+	{
+		public Database()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "tm-test-" + Guid.NewGuid().ToString("N") + ".fdb");
+			ConnectionString = "ServerType=1;ClientLibrary=libfbclient.so.2;Database=" + file + ";User=SYSDBA;Dialect=3";
+			FbConnection.CreateDatabase(ConnectionString);
+			FbScript script = new FbScript(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Database", "TrainingManager.sql")));
+			script.Parse();
+			using (FbConnection connection = new FbConnection(ConnectionString))
+			{
+				FbBatchExecution batch = new FbBatchExecution(connection);
+				batch.AppendSqlStatements(script);
+				batch.Execute();
+			}
+		}
+
+		public string ConnectionString { get; }
+
+		/// <summary>A new entity on this database.</summary>
+		public T New<T>() where T : BusinessEntity, new()
+		{
+			return new T { ConnectionString = ConnectionString };
+		}
+
+		public void Dispose()
+		{
+			FbConnection.ClearAllPools();
+			FbConnection.DropDatabase(ConnectionString);
+		}
+	}
+}
