@@ -1598,7 +1598,7 @@ namespace TelreRo.TrainingManager.DAL
 				{
 					get
 					{
-						WhereParameter where = new WhereParameter("PERSONNELJOBROLEIDS", Parameters.PERSONNELJOBROLES);
+						WhereParameter where = new WhereParameter("PERSONNELJOBROLEIDS", Parameters.PERSONNELJOBROLEIDS);
 						this._clause._entity.Query.AddWhereParameter(where);
 						return where;
 					}

@@ -105,7 +105,7 @@ namespace TelreRo.TrainingManager.DAL
 			}
 		}
 		
-		public virtual System.String EmailCC
+		public virtual System.String CCTo
 		{
 			get
 			{
@@ -208,7 +208,7 @@ namespace TelreRo.TrainingManager.DAL
 				if (string.Empty == value)
 					this.SetColumnNull(ColumnNames.CCTo);
 				else
-					this.EmailCC = base.SetstringAsString(ColumnNames.CCTo, value);
+					this.CCTo = base.SetstringAsString(ColumnNames.CCTo, value);
 			}
 		}
 		
