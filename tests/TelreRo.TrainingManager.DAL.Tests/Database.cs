@@ -1,27 +1,18 @@
 using System;
 using System.IO;
 using FirebirdSql.Data.FirebirdClient;
-using FirebirdSql.Data.Isql;
 using MyGeneration.dOOdads;
 
 namespace TelreRo.TrainingManager.DAL.Tests
 {
-	/// <summary>A fresh embedded database made from the schema script, shared by the tests of a class.</summary>
+	/// <summary>A fresh embedded database made from the schema script as the example program makes it, shared by the tests of a class.</summary>
 	public sealed class Database : IDisposable
 	{
 		public Database()
 		{
 			string file = Path.Combine(Path.GetTempPath(), "tm-test-" + Guid.NewGuid().ToString("N") + ".fdb");
 			ConnectionString = "ServerType=1;ClientLibrary=libfbclient.so.2;Database=" + file + ";User=SYSDBA;Dialect=3";
-			FbConnection.CreateDatabase(ConnectionString);
-			FbScript script = new FbScript(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Database", "TrainingManager.sql")));
-			script.Parse();
-			using (FbConnection connection = new FbConnection(ConnectionString))
-			{
-				FbBatchExecution batch = new FbBatchExecution(connection);
-				batch.AppendSqlStatements(script);
-				batch.Execute();
-			}
+			Program.CreateDatabase(ConnectionString);
 		}
 
 		public string ConnectionString { get; }
@@ -34,7 +25,7 @@ namespace TelreRo.TrainingManager.DAL.Tests
 
 		public void Dispose()
 		{
-			FbConnection.ClearAllPools();
+			FbConnection.ClearPool(new FbConnection(ConnectionString));
 			FbConnection.DropDatabase(ConnectionString);
 		}
 	}
