@@ -46,7 +46,7 @@ namespace MyGeneration.dOOdads
 			get { return _dataTable == null ? 0 : _dataTable.Rows.Count; }
 		}
 
-		protected internal abstract FbConnection CreateConnection();
+		protected abstract FbConnection CreateConnection();
 
 		protected abstract IDbCommand GetInsertCommand();
 
@@ -152,7 +152,7 @@ namespace MyGeneration.dOOdads
 
 		public void SetColumnNull(string columnName)
 		{
-			_dataRow[columnName] = DBNull.Value;
+			Set(columnName, null);
 		}
 
 		private T Get<T>(string columnName)

@@ -11,7 +11,7 @@ namespace MyGeneration.dOOdads
 	{
 		public int Dialect { get; set; } = 3;
 
-		protected internal override FbConnection CreateConnection()
+		protected override FbConnection CreateConnection()
 		{
 			FbConnectionStringBuilder builder = new FbConnectionStringBuilder(ConnectionString);
 			builder.Dialect = Dialect;
