@@ -96,6 +96,21 @@ namespace TelreRo.TrainingManager.DAL.Tests
 		}
 
 		[Fact]
+		public void SaveThatFailsKeepsNoneOfItsRows()
+		{
+			SystemGrids grids = _db.New<SystemGrids>();
+			foreach (string name in new[] { "Courses", "Personnel" })
+			{
+				grids.AddNew();
+				grids.GridID = 3;
+				grids.GridName = name;
+			}
+
+			Assert.ThrowsAny<Exception>(() => grids.Save());
+			Assert.False(_db.New<SystemGrids>().LoadByPrimaryKey(3));
+		}
+
+		[Fact]
 		public void StringPropertiesReadAndWriteTypedValuesAndNull()
 		{
 			DateTime start = new DateTime(2024, 3, 5, 9, 30, 0);
