@@ -20,7 +20,14 @@ namespace TelreRo.TrainingManager.DAL.Tests
 		/// <summary>A new entity on this database.</summary>
 		public T New<T>() where T : BusinessEntity, new()
 		{
-			return new T { ConnectionString = ConnectionString };
+			return (T)New(typeof(T));
+		}
+
+		public BusinessEntity New(Type entityType)
+		{
+			BusinessEntity entity = (BusinessEntity)Activator.CreateInstance(entityType);
+			entity.ConnectionString = ConnectionString;
+			return entity;
 		}
 
 		public void Dispose()

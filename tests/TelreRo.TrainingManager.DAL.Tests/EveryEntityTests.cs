@@ -90,8 +90,7 @@ namespace TelreRo.TrainingManager.DAL.Tests
 			bool keyGiven = name == "SystemGrids";
 			PropertyInfo[] columns = Constants(type, "ColumnNames").Select(c => type.GetProperty(ToPropertyName(type, c))).ToArray();
 
-			BusinessEntity entity = (BusinessEntity)Activator.CreateInstance(type);
-			entity.ConnectionString = _db.ConnectionString;
+			BusinessEntity entity = _db.New(type);
 			entity.AddNew();
 			var written = new Dictionary<PropertyInfo, object>();
 			for (int i = 0; i < columns.Length; i++)
@@ -126,8 +125,7 @@ namespace TelreRo.TrainingManager.DAL.Tests
 
 		private BusinessEntity Load(Type type, object id)
 		{
-			BusinessEntity entity = (BusinessEntity)Activator.CreateInstance(type);
-			entity.ConnectionString = _db.ConnectionString;
+			BusinessEntity entity = _db.New(type);
 			bool found = (bool)type.GetMethod("LoadByPrimaryKey").Invoke(entity, new[] { id });
 			return found ? entity : null;
 		}
