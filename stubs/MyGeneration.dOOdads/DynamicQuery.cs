@@ -63,6 +63,7 @@ namespace MyGeneration.dOOdads
 				{
 					FbParameter parameter = (FbParameter)((ICloneable)where.Parameter).Clone();
 					parameter.Value = where.Value ?? DBNull.Value;
+					parameter.ParameterName += "_" + command.Parameters.Count;
 					command.Parameters.Add(parameter);
 					sql.Append(' ').Append(parameter.ParameterName);
 				}

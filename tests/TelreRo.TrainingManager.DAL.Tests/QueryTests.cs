@@ -71,6 +71,20 @@ namespace TelreRo.TrainingManager.DAL.Tests
 		}
 
 		[Fact]
+		public void TearOffPutsARangeOnOneColumn()
+		{
+			PickListValues values = _s.New<PickListValues>();
+			values.Where.PickListValueID.Value = _s.Completed;
+			values.Where.PickListValueID.Operator = WhereParameter.Operand.GreaterThan;
+			WhereParameter below = values.Where.TearOff.PickListValueID;
+			below.Value = _s.Welder;
+			below.Operator = WhereParameter.Operand.LessThan;
+			values.Query.Load();
+			Assert.Equal(1, values.RowCount);
+			Assert.Equal(_s.Enrolled, values.PickListValueID);
+		}
+
+		[Fact]
 		public void ConditionsOnBothRoleColumnsEachBindTheirOwnValue()
 		{
 			CLASSROSTERVIEW roster = _s.New<CLASSROSTERVIEW>();
